@@ -11,7 +11,7 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/XMLSchema.xsd", IsNullable=false)]
 public class Main {
     
-    private Expedition[] expedim;
+    private Expedition[] expeditionsField;
     
     private System.DateTime createdon;
     
@@ -19,10 +19,10 @@ public class Main {
     [System.Xml.Serialization.XmlElementAttribute("expeditions")]
     public Expedition[] expeditions {
         get {
-            return this.expedim;
+            return this.expeditionsField;
         }
         set {
-            this.expedim = value;
+            this.expeditionsField = value;
         }
     }
     
